@@ -6,102 +6,6 @@ namespace Sample_WebService_V2.BradeVik {
     using System.Threading.Tasks;
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SMSNumberOp", Namespace="http://tempuri.org/")]
-    public enum SMSNumberOp {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        MAGFA,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ADP,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ASANAK,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RAHYAB,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        OP5000,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        OP50001,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        OP50002,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        OP50004,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Unknown,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SMSNumberType", Namespace="http://tempuri.org/")]
-    public enum SMSNumberType {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Advertise,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        service,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        serviceShare,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Unknown,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SmsStatus", Namespace="http://tempuri.org/")]
-    public enum SmsStatus {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        InQ,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SentToOp,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Delivered,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Not_Delivered,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Black_List,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ConfirmNeed,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Canceled,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        UnKnow_Destenation,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Accepted_Op,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Not_Send_To_Operator,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Repetition_Sms,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Not_Accepted_Op,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Unknow,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ExpireTime,
-    }
-
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BradeVik.ServiceV2Soap")]
     public interface ServiceV2Soap {
@@ -155,6 +59,376 @@ namespace Sample_WebService_V2.BradeVik {
         System.Threading.Tasks.Task<SendSmsV2Response> SendSmsV2Async(SendSmsV2Request request);
     }
 
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateApiKeyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateApiKey", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GenerateApiKeyRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GenerateApiKeyRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string cDomainName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string cUsername;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string cPassword;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int nlentgh;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GenerateApiKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateApiKeyResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GenerateApiKeyResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GenerateApiKeyResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GenerateApiKeyResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ShowErrorRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ShowError", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.ShowErrorRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class ShowErrorRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string cErrorCode;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string cLanShow;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ShowErrorResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ShowErrorResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.ShowErrorResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class ShowErrorResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ShowErrorResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDeliveryWithPackidRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDeliveryWithPackid", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetDeliveryWithPackidRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetDeliveryWithPackidRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.CredentialData aCredential;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long nPackId;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDeliveryWithPackidResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDeliveryWithPackidResponse", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetDeliveryWithPackidResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetDeliveryWithPackidResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.ReturnSms GetDeliveryWithPackidResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class MessageDeliveryV2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="MessageDeliveryV2", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.MessageDeliveryV2RequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class MessageDeliveryV2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.CredentialData aCredential;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public Sample_WebService_V2.BradeVik.IdType idtype;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public Sample_WebService_V2.BradeVik.ArrayOfLong longid;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class MessageDeliveryV2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="MessageDeliveryV2Response", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.MessageDeliveryV2ResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class MessageDeliveryV2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.ReturnSms MessageDeliveryV2Result;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetuserInfoV2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetuserInfoV2", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetuserInfoV2RequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetuserInfoV2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.CredentialData aCredential;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetuserInfoV2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetuserInfoV2Response", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetuserInfoV2ResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetuserInfoV2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.UserInfo GetuserInfoV2Result;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInboxV2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInboxV2", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetInboxV2RequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetInboxV2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public CredentialData aCredential;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public bool lReceiveAllmsg;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string cFromnumber;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public System.Nullable<System.DateTime> dFromMiladiDate;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public System.Nullable<System.DateTime> dToMiladiDate;
+        
+        public GetInboxV2RequestBody() {
+        }
+        
+        public GetInboxV2RequestBody(CredentialData aCredential, bool lReceiveAllmsg, string cFromnumber, System.Nullable<System.DateTime> dFromMiladiDate, System.Nullable<System.DateTime> dToMiladiDate) {
+            this.aCredential = aCredential;
+            this.lReceiveAllmsg = lReceiveAllmsg;
+            this.cFromnumber = cFromnumber;
+            this.dFromMiladiDate = dFromMiladiDate;
+            this.dToMiladiDate = dToMiladiDate;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetInboxV2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetInboxV2Response", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.GetInboxV2ResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class GetInboxV2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.ReturnInbox GetInboxV2Result;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class Sendsms1to1V2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Sendsms1to1V2", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.Sendsms1to1V2RequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class Sendsms1to1V2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.CredentialData aCredential;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public Sample_WebService_V2.BradeVik.SmsData1To1[] asmsdata;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class Sendsms1to1V2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Sendsms1to1V2Response", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.Sendsms1to1V2ResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class Sendsms1to1V2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.ReturnSms Sendsms1to1V2Result;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendSmsV2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendSmsV2", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.SendSmsV2RequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class SendSmsV2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.CredentialData aCredential;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public Sample_WebService_V2.BradeVik.smsDataGroup aBatchSms;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendSmsV2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendSmsV2Response", Namespace="http://tempuri.org/", Order=0)]
+        public Sample_WebService_V2.BradeVik.SendSmsV2ResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public partial class SendSmsV2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public Sample_WebService_V2.BradeVik.ReturnSms SendSmsV2Result;
+    }
+    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceV2SoapClient : System.ServiceModel.ClientBase<Sample_WebService_V2.BradeVik.ServiceV2Soap>, Sample_WebService_V2.BradeVik.ServiceV2Soap {

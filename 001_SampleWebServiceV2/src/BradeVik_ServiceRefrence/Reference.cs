@@ -1,37 +1,5 @@
 namespace Sample_WebService_V2.BradeVik_ServiceRefrence {
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public class GetInboxV2RequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public CredentialData aCredential;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public bool lReceiveAllmsg;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string cFromnumber;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public System.Nullable<System.DateTime> dFromMiladiDate;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
-        public System.Nullable<System.DateTime> dToMiladiDate;
-        
-        public GetInboxV2RequestBody() {
-        }
-        
-        public GetInboxV2RequestBody(CredentialData aCredential, bool lReceiveAllmsg, string cFromnumber, System.Nullable<System.DateTime> dFromMiladiDate, System.Nullable<System.DateTime> dToMiladiDate) {
-            this.aCredential = aCredential;
-            this.lReceiveAllmsg = lReceiveAllmsg;
-            this.cFromnumber = cFromnumber;
-            this.dFromMiladiDate = dFromMiladiDate;
-            this.dToMiladiDate = dToMiladiDate;
-        }
-    }
+    using Sample_WebService_V2.BradeVik;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
