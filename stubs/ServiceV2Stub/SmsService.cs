@@ -1,6 +1,7 @@
 // Stand-in for the SMS web service ServiceV2: accounts from accounts.txt, everything else in memory.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
@@ -42,7 +43,7 @@ namespace ServiceV2Stub {
         public SmsService(IEnumerable<string> data) {
             foreach (string line in data.Where(l => l.Trim().Length > 0 && !l.StartsWith("#"))) {
                 string[] f = line.Split('|');
-                var a = new Account { Username = f[0], Password = f[1], Domain = f[2], Credit = double.Parse(f[3]), PriceFarsi = double.Parse(f[4]), PriceEnglish = double.Parse(f[5]) };
+                var a = new Account { Username = f[0], Password = f[1], Domain = f[2], Credit = double.Parse(f[3], CultureInfo.InvariantCulture), PriceFarsi = double.Parse(f[4], CultureInfo.InvariantCulture), PriceEnglish = double.Parse(f[5], CultureInfo.InvariantCulture) };
                 foreach (string n in f[6].Split(',')) {
                     a.Lines.Add(n.TrimStart('!'));
                     if (n.StartsWith("!")) a.Inactive.Add(n.Substring(1));
